@@ -26,7 +26,7 @@ public class SimpleUnderwater : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(base.transform.position.y >= underwaterLevel))
+		if (!(transform.position.y >= underwaterLevel))
 		{
 			RenderSettings.skybox = noSkybox;
 			return;
