@@ -31,12 +31,12 @@ public class SimpleUnderwater : MonoBehaviour
 			RenderSettings.skybox = noSkybox;
 			return;
 		}
-		object obj = defaultSkybox;
-		if (!(obj is Material))
+		object skybox = defaultSkybox;
+		if (!(skybox is Material))
 		{
-			obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(Material));
+			skybox = Boo.Lang.Runtime.RuntimeServices.Coerce(skybox, typeof(Material));
 		}
-		RenderSettings.skybox = (Material)obj;
+		RenderSettings.skybox = (Material)skybox;
 	}
 
 	public virtual void Main()
